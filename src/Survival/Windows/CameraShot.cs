@@ -1,0 +1,11 @@
+namespace Survival.Windows
+{
+    public enum CameraShot
+    {
+        /// <summary>
+        /// Far is 0, so it is the default shot.
+        /// </summary>
+        Far,
+        Close
+    }
+}
