@@ -1,8 +1,5 @@
-using Acme.Gui.Driver.World;
-using My;
 using Survival.Signals;
 using UnityEngine;
-using MainHero.GameWorld.World;
 using Survival.Windows;
 
 namespace Survival

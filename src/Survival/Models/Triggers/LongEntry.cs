@@ -1,0 +1,6 @@
+namespace Survival.Models.Triggers
+{
+    public class LongEntry
+    {
+    }
+}

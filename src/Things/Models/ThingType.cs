@@ -1,0 +1,6 @@
+namespace Things.Models
+{
+    public class ThingType
+    {
+    }
+}
