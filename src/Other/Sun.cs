@@ -138,8 +138,8 @@ namespace Other
         #region Core logic
 
         /// <summary>
-        /// Applies everything at once with no easing, and sets the day state unconditionally at a
-        /// 0.55 threshold.
+        /// Applies everything at once with no easing, and sets the day state unconditionally at
+        /// Update's 0.6 threshold.
         /// </summary>
         private void HardSetTime()
         {
@@ -156,7 +156,7 @@ namespace Other
             
             transform.eulerAngles = _vector3;
             
-            if (_state > 0.55 )
+            if (_state > 0.6)
             {
                 _day = DayState.Night;
             }
@@ -168,7 +168,7 @@ namespace Other
         
         /// <summary>
         /// _state is the part of the day elapsed since sunrise. With sunrise 0.25 and time 0.1: 1 +
-        /// 0.1 - 0.25 = 0.85. Exactly at sunrise the else branch gives 1, not 0.
+        /// 0.1 - 0.25 = 0.85. Exactly at sunrise it is 0.
         /// </summary>
         private void CalculateState()
         {
@@ -177,7 +177,7 @@ namespace Other
             // The cast keeps the division in floating point.
             float totalState = (float)_gameTime.TotalMinutesInThisDay / _worldTime.MinutesInDay;
 
-            if (totalState > _sunrise)
+            if (totalState >= _sunrise)
             {
                 _state =  (totalState - _sunrise);
             }
