@@ -43,8 +43,8 @@ namespace Other
         [SerializeField] private int _sunriseHour;
         [SerializeField] private int _sunriseMinutes;
         
-        private float _x;
-        private Vector3 _vector3;
+        private float _targetAngle;
+        private Vector3 _eulerAngles;
 
 
         private float _state;
@@ -85,7 +85,7 @@ namespace Other
             _sunLerp = 360f / _worldTime.MinutesInDay;
             
             // Keeps the scene's y and z rotation; only x is driven.
-            _vector3 = transform.eulerAngles;
+            _eulerAngles = transform.eulerAngles;
 
             // Snaps to the loaded time so the sun does not sweep there from its scene angle.
             HardSetTime ();
@@ -106,13 +106,13 @@ namespace Other
             RenderSettings.skybox.SetFloat ("_AtmosphereThickness", _atmosphereThickness.Evaluate (_state) );
             
             //Angle of the main light object
-            _x = 360 * _state;
+            _targetAngle = 360 * _state;
 
             //Rotate the light
-            _vector3.x = Mathf.MoveTowardsAngle (_vector3.x, _x, _sunLerp * _worldTime.TimeSpeed * Time.deltaTime);
+            _eulerAngles.x = Mathf.MoveTowardsAngle (_eulerAngles.x, _targetAngle, _sunLerp * _worldTime.TimeSpeed * Time.deltaTime);
             // The step is capped at the clock's own rate. MoveTowardsAngle crosses the 360/0 wrap
             // the short way.
-            transform.eulerAngles = _vector3;
+            transform.eulerAngles = _eulerAngles;
             
             // Assigned only on change, so the day state flips once per threshold crossing.
             if (_state > 0.6)
@@ -152,9 +152,9 @@ namespace Other
             RenderSettings.ambientSkyColor = _gradientAmbient.Evaluate (_state);
             RenderSettings.skybox.SetFloat ("_AtmosphereThickness", _atmosphereThickness.Evaluate (_state) );
             
-            _vector3.x = 360 * _state;
+            _eulerAngles.x = 360 * _state;
             
-            transform.eulerAngles = _vector3;
+            transform.eulerAngles = _eulerAngles;
             
             if (_state > 0.6)
             {
